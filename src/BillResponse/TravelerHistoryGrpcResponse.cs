@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace BillResponse {
 
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -29,7 +28,7 @@ namespace BillResponse {
     public static pbr::MessageDescriptor Descriptor {
       // The index refers to the position of this message in the file descriptor, so it depends on
       // message order in the schema.
-      get { return global::BillResponse.BillResponseServiceReflection.Descriptor.MessageTypes[3]; }
+      get { return global::BillResponseServiceReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -669,6 +668,5 @@ namespace BillResponse {
 
   #endregion
 
-}
 
 #endregion Designer generated code

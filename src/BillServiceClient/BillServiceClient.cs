@@ -460,14 +460,12 @@ namespace BillServiceClient
 
         public async Task<List<SuggestedServiceResponse>> GetSuggestedServices(bool isInternational = false,
             CancellationToken cancellationToken = new CancellationToken(),
-            params Services[] services)
+            params Enums.Services[] services)
         {
-            // The cache key holds only the isInternational flag, for example
-            // "SuggestedServiceResponse-True" or "SuggestedServiceResponse-False". The services
-            // list is not part of the key, so for fifteen minutes every call with the same flag
-            // gets the list cached by the first call, whatever services it asks for.
+            // The cache key holds the isInternational flag and the services asked for, for example
+            // "SuggestedServiceResponse-True-Flight,Hotel", so each such call is cached for itself.
             var suggestedServices = await _distributedCache.GetValue<List<SuggestedServiceResponse>>(
-                $"{nameof(SuggestedServiceResponse)}-{isInternational}");
+                $"{nameof(SuggestedServiceResponse)}-{isInternational}-{string.Join(",", services)}");
 
             // if the suggestion was found in cache return from cache
             if (suggestedServices is not null)
@@ -501,7 +499,7 @@ namespace BillServiceClient
 
                 //cache the suggestion for expiry time
                 await _distributedCache.SetValue(
-                    $"{nameof(SuggestedServiceResponse)}-{isInternational}", suggestedServices,
+                    $"{nameof(SuggestedServiceResponse)}-{isInternational}-{string.Join(",", services)}", suggestedServices,
                     TimeSpan.FromMinutes(15),
                     cancellationToken);
 

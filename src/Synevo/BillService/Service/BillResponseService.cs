@@ -1,5 +1,3 @@
-namespace Synevo.BillService.Service
-{
     using Google.Protobuf;
     using Google.Protobuf.Reflection;
     using Google.Protobuf.WellKnownTypes;
@@ -633,4 +631,3 @@ namespace Synevo.BillService.Service
             }
         }
     }
-}

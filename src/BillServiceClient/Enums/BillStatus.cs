@@ -1,0 +1,9 @@
+namespace BillServiceClient.Enums
+{
+    public enum BillStatus
+    {
+        Cancelled,
+        Issued,
+        Paid
+    }
+}

@@ -1,0 +1,9 @@
+namespace BillServiceClient.Enums
+{
+    public enum UserLevels
+    {
+        Normal,
+        Agency,
+        Organization
+    }
+}

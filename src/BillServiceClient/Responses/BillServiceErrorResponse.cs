@@ -1,0 +1,7 @@
+namespace BillServiceClient.Responses
+{
+    public class BillServiceErrorResponse
+    {
+        public string? Message { get; set; }
+    }
+}
