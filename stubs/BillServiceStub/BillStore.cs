@@ -129,6 +129,7 @@ public class BillStore
             ReserveType = ReserveTypeGrpc.SuggestedService,
             ReserveTitle = suggestion!.Title,
             TotalPrice = suggestion.Price,
+            // Even ids are the international suggestions.
             International = suggestion.Id % 2 == 0
         }));
         return Results.Ok();

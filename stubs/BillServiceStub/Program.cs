@@ -4,6 +4,7 @@
 using BillServiceClient.Enums;
 using BillServiceClient.Requests;
 using BillServiceClient.Responses;
+using Microsoft.AspNetCore.Mvc;
 
 StandIn.Create(args).Run();
 
@@ -43,7 +44,7 @@ public static class StandIn
             store.ByCode(code, entry => Done(() => entry.SetOperator(OptionalId(operatorId)))));
         app.MapPut("/api/admin/bills/byId/{id:int}/set-isoperator-flag", (int id, string? operatorId, BillStore store) =>
             store.ById(id, entry => Done(() => entry.SetOperator(OptionalId(operatorId)))));
-        app.MapPost("/api/admin/Bills/{id:int}/Comment", (int id, [Microsoft.AspNetCore.Mvc.FromBody] string comment, BillStore store) =>
+        app.MapPost("/api/admin/Bills/{id:int}/Comment", (int id, [FromBody] string comment, BillStore store) =>
             store.ById(id, entry => Done(() => entry.Comments.Add(comment))));
         app.MapPost("/api/Admin/TrackedBills", (TrackedBillRequest request, BillStore store) =>
             store.ById(request.BillId, entry => Done(() => entry.TrackedBy.Add(request.UserId))));
@@ -81,7 +82,7 @@ public static class StandIn
 /// <summary>
 /// The body of the legacy /Comment call; its target is a super PNR.
 /// </summary>
-public record LegacyComment(string Text, int TargetId, int ReserveType, int RelType, int UserId, int PerformerUserId);
+public record LegacyComment(string Text, int TargetId, int UserId, int PerformerUserId);
 
 /// <summary>
 /// Suggested services, worked out from the service asked for and the international flag; the id
@@ -98,5 +99,5 @@ public static class Suggestions
     };
 
     public static SuggestedServiceResponse? FromId(int id) =>
-        Enum.IsDefined((Services)((id - 1) / 2)) && id > 0 ? For((Services)((id - 1) / 2), (id - 1) % 2 == 1) : null;
+        id > 0 && Enum.IsDefined((Services)((id - 1) / 2)) ? For((Services)((id - 1) / 2), (id - 1) % 2 == 1) : null;
 }

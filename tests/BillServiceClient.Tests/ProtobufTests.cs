@@ -27,7 +27,7 @@ public class ProtobufTests
         Assert.Equal(bill.GetHashCode(), parsed.GetHashCode());
         Assert.Equal("Melli", parsed.Reserves[0].ProviderRefunds[0].BankAccount.Bank);
         Assert.Equal("IR", parsed.People[0].PassportIssuer);
-        Assert.NotEqual(bill, new BillGrpcResponse(bill) { Reserves = { reserve.Clone() }});
+        Assert.NotEqual(bill, new BillGrpcResponse(bill) { Reserves = { reserve.Clone() } });
         Assert.Contains("\"AccountNumber\": \"123\"", parsed.ToString());
         Assert.Contains("\"passportIssuer\": \"IR\"", parsed.ToString());
     }
