@@ -55,7 +55,7 @@ namespace BillServiceClient
                 };
 
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellationToken);
                 // A non-2xx status throws HttpRequestException, which becomes
                 // BillServiceClientException with the same message.
                 response.EnsureSuccessStatusCode();
@@ -426,7 +426,7 @@ namespace BillServiceClient
                         "application/json")
                 };
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellationToken);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException exception)
@@ -449,7 +449,7 @@ namespace BillServiceClient
                 };
 
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellation);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException exception)
@@ -527,7 +527,7 @@ namespace BillServiceClient
                         "application/json")
                 };
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellation);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException exception)
@@ -553,7 +553,7 @@ namespace BillServiceClient
                         UriKind.Relative)
                 };
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellation);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException exception)
@@ -604,7 +604,7 @@ namespace BillServiceClient
                 };
 
 
-                var response = await _httpClient.SendAsync(httpRequestMessage);
+                var response = await _httpClient.SendAsync(httpRequestMessage, cancellationToken);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException exception)
