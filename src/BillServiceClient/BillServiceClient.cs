@@ -212,11 +212,11 @@ namespace BillServiceClient
 
                 response.EnsureSuccessStatusCode();
 
-                var reqestResult = await response.Content.ReadAsStringAsync();
+                var requestResult = await response.Content.ReadAsStringAsync();
 
                 // The body must be a plain integer text such as "42". Any other text throws
                 // FormatException or OverflowException, which the catch does not wrap.
-                return Convert.ToInt32(reqestResult);
+                return Convert.ToInt32(requestResult);
             }
             catch (HttpRequestException exception)
             {
@@ -641,11 +641,11 @@ namespace BillServiceClient
 
                 response.EnsureSuccessStatusCode();
 
-                var reqestResult = await response.Content.ReadAsStringAsync();
+                var requestResult = await response.Content.ReadAsStringAsync();
 
                 // int.Parse throws FormatException or OverflowException on a body that is not a
                 // plain integer, and the catch does not wrap these.
-                return int.Parse(reqestResult);
+                return int.Parse(requestResult);
             }
             catch (HttpRequestException exception)
             {
