@@ -26,9 +26,7 @@ namespace BillServiceClient.Services.Grpc
             var request = new GetBillByBillCodeGrpcRequest() { BillCode = billCode };
             // Server errors surface as RpcException from Grpc.Core.Api, not as
             // BillServiceClientException.
-            var response = await client.GetBillByBillCodeAsync(request, cancellationToken: cancellationToken);
-
-            return response;
+            return await client.GetBillByBillCodeAsync(request, cancellationToken: cancellationToken);
         }
 
         public async Task<BillGrpcResponse> GetBillByIdGrpcRequestAsync(int id, CancellationToken cancellationToken = default)
@@ -36,9 +34,7 @@ namespace BillServiceClient.Services.Grpc
             using var channel = GrpcChannel.ForAddress(_url);
             var client = new BillResponseGrpcService.BillResponseGrpcServiceClient(channel);
             var request = new GetBillGrpcRequest() { Id = id };
-            var response = await client.GetBillByIdAsync(request, cancellationToken: cancellationToken);
-
-            return response;
+            return await client.GetBillByIdAsync(request, cancellationToken: cancellationToken);
         }
     }
 }
