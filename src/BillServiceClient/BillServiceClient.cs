@@ -464,8 +464,8 @@ namespace BillServiceClient
         {
             // The cache key holds the isInternational flag and the services asked for, for example
             // "SuggestedServiceResponse-True-Flight,Hotel", so each such call is cached for itself.
-            var suggestedServices = await _distributedCache.GetValue<List<SuggestedServiceResponse>>(
-                $"{nameof(SuggestedServiceResponse)}-{isInternational}-{string.Join(",", services)}");
+            var cacheKey = $"{nameof(SuggestedServiceResponse)}-{isInternational}-{string.Join(",", services)}";
+            var suggestedServices = await _distributedCache.GetValue<List<SuggestedServiceResponse>>(cacheKey);
 
             // if the suggestion was found in cache return from cache
             if (suggestedServices is not null)
@@ -499,7 +499,7 @@ namespace BillServiceClient
 
                 //cache the suggestion for expiry time
                 await _distributedCache.SetValue(
-                    $"{nameof(SuggestedServiceResponse)}-{isInternational}-{string.Join(",", services)}", suggestedServices,
+                    cacheKey, suggestedServices,
                     TimeSpan.FromMinutes(15),
                     cancellationToken);
 
